@@ -3,6 +3,7 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities;
     using System;
     
     using Newtonsoft.Json;
+    using GalbeLor.ErpClient.Logo.Model.Model;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     #pragma warning disable 1591
@@ -803,7 +804,7 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities;
             /// Ek Meta Alanı meta Defnfldslıst
             /// </summary>
             [JsonProperty("DEFNFLDSLIST")]
-            public DEFNFLDSLIST DEFNFLDSLIST
+            public Defnfldslist DEFNFLDSLIST
         {
         // Nested object that stays null when the key is absent, unlike the value-type members
         // around it.
@@ -850,7 +851,7 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities;
             /// Etiket Listesi
             /// </summary>
             [JsonProperty("LABEL_LIST")]
-            public LABELLIST LABELLIST
+            public Labellist LABELLIST
         {
         // Nested object that stays null when the key is absent.
         get;set;}

@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json;
+using GalbeLor.ErpClient.Logo.Model.Model;
 
 namespace GalbeLor.ErpClient.Logo.Model.Entities
 {
@@ -629,7 +630,7 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities
         /// guard before reading its contents.
         /// </summary>
         [JsonProperty("DEFNFLDSLIST")]
-        public DEFNFLDSLIST DEFNFLDSLIST { get; set; }
+        public Defnfldslist DEFNFLDSLIST { get; set; }
 
         [JsonProperty("PORDSYMOUTLN")]
         public int PORDSYMOUTLN { get; set; }

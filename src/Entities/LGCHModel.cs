@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using Alpata.Model.General;
-using GalbeLor.ErpClient.Logo.Model.Route;
 using Newtonsoft.Json;
 using System.Text.Json;
 using GalbeLor.ErpClient.Logo.Model.Entities;
-using Alpata.Model.Extensions;
 
 namespace GalbeLor.ErpClient.Logo.Model.Entities
 {

@@ -295,12 +295,8 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities
         [JsonProperty("ORG_DUE_DATE")]
         public string OrgDueDate { get; set; }
 
-        /// <summary>
-        /// ORG_QUANTITY is an int while QUANTITY is a double, so a fractional original quantity
-        /// from the ERP fails to deserialize here.
-        /// </summary>
         [JsonProperty("ORG_QUANTITY")]
-        public int OrgQuantity { get; set; }
+        public double OrgQuantity { get; set; }
 
         [JsonProperty("ORG_PRICE")]
         public double OrgPrice { get; set; }
@@ -322,5 +318,12 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities
 
         [JsonProperty("PARENTLNREF")]
         public int Parentlnref { get; set; }
+    }
+
+    /// <summary>
+    /// CAMPAIGN_INFOS of an order line, sent by the ERP as {"items": [...]}; no member is read.
+    /// </summary>
+    public class CampaignInfos
+    {
     }
 }

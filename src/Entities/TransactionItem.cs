@@ -8,10 +8,10 @@ namespace GalbeLor.ErpClient.Logo.Model.Entities
         public TransactionItem()
         {
             // Starts empty so callers can add without a null check.
-            Items = new List<Transaction>();
+            Items = new List<ItemSlipsTransactionNox>();
         }
 
         [JsonProperty("items")]
-        public List<Transaction> Items { get; set; }
+        public List<ItemSlipsTransactionNox> Items { get; set; }
     }
 }

@@ -20,7 +20,7 @@ public class DoubleCurrencyConverter : JsonConverter<double>
     {
         // The tr-TR culture uses a comma as the decimal separator and a dot for grouping, so
         // 1234.5 is written as "1.234,50".
-        string f = value.ToString("F2", new CultureInfo("tr-TR"));
+        string f = value.ToString("N2", new CultureInfo("tr-TR"));
         writer.WriteStringValue(f);
     }
 }

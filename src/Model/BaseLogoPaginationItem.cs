@@ -59,6 +59,12 @@ public class Defnfldslist
     public Meta? Meta { get; set; }
 }
 
+public class Labellist
+{
+    [JsonProperty("Meta")]
+    public Meta? Meta { get; set; }
+}
+
 
 public class Previous
 {
