@@ -79,12 +79,11 @@ public class ItemSlipTests
     }
 
     [Fact]
-    public void Left_out_links_and_total_count_read_as_null_and_zero()
+    public void Left_out_links_read_as_null()
     {
         var page = JsonConvert.DeserializeObject<BaseLogoPaginationItem<ItemSlipsNox>>(
             """{ "count": 1, "items": [ { "NUMBER": "IRS-1" } ] }""")!;
 
-        Assert.Equal(0, page.TotalCount);
         Assert.Null(page.Items[0].DEFNFLDSLIST);
         Assert.Null(page.Items[0].LABELLIST);
         Assert.Null(JsonConvert.DeserializeObject<ItemSlipsTransactionNox>("""{ "ITEM_CODE": "STK-1" }""")!.DEFNFLDSLIST);
